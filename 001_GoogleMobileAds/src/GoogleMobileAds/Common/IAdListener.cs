@@ -1,0 +1,21 @@
+#if UNITY_ANDROID || UNITY_IOS
+
+namespace GoogleMobileAds.Common
+{
+    internal interface IAdListener
+    {
+        void FireAdLoaded();
+
+        void FireAdFailedToLoad(string message);
+
+        void FireAdOpened();
+
+        void FireAdClosing();
+
+        void FireAdClosed();
+
+        void FireAdLeftApplication();
+    }
+}
+
+#endif

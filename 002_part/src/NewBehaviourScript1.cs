@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class NewBehaviourScript1 : MonoBehaviour {
+
+	void Start () {
+	
+	}
+	
+	void Update () {
+ 
+	}
+}

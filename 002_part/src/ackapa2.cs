@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class ackapa2 : MonoBehaviour {
+	public GameObject tuzak;
+	
+	
+	void Update () {
+		bool boo = true;
+		// Roughly one frame in ten flips the renderer, so the flicker rate follows the frame rate.
+		if (Random.value > 0.90f) {
+			if ( tuzak.renderer.enabled == boo)
+				tuzak.renderer.enabled = false;
+			else tuzak.renderer.enabled = true;
+		}
+	}
+}

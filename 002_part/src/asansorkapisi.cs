@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class asansorkapisi : MonoBehaviour {
+
+	public AudioClip asansrkapisi;
+
+
+
+	void OnControllerColliderHit ( ControllerColliderHit veri ) {
+	
+
+		// This can fire on every Move that touches the door, so the asansr animation and the clip
+		// may restart repeatedly.
+		if (veri.gameObject.tag == "asansorkapisi") {
+		
+		
+			GameObject kapilar = veri.gameObject;
+			kapilar.animation.Play("asansr");
+			
+			kapilar.audio.clip = asansrkapisi;
+				kapilar.audio.Play();
+		
+			
+
+		}
+	}
+
+
+
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class giristextdestroy : MonoBehaviour {
+
+	public GameObject giristext;
+	public GameObject level1text;
+	
+	void OnTriggerEnter (Collider other)
+	{
+	if(other.tag == "player")
+	{
+	// Hides everything in topplayer.yazilar so giristext shows alone.
+	foreach(GameObject ua in topplayer.yazilar)
+	ua.active = false;
+	
+	giristext.active = true;
+	}
+	}
+	/// <summary>
+	/// Any collider leaving hides it.
+	/// </summary>
+	void OnTriggerExit ()
+	{
+	
+	giristext.active = false;
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class kitap106 : MonoBehaviour {
+
+	public GameObject Quadktp105;
+	public AudioClip sess;
+	void OnMouseDown () {
+	// Restarting the timer keeps the text up 6 seconds after the last click.
+	CancelInvoke();
+	foreach(GameObject ua in topplayer.yazilar)
+			ua.active = false;
+	
+		Quadktp105.active = true;
+		audio.clip = sess;
+		audio.Play();
+	
+	Invoke("Kapat", 6);
+	}
+	
+	void Kapat(){
+		Quadktp105.active = false;
+}
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+
+public class topplayer : MonoBehaviour {
+
+	/// <summary>
+	/// This static array is filled once in Start and shared by every script that hides texts.
+	/// </summary>
+	[System.NonSerialized]public static GameObject[] yazilar;//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor	
+ 	public Transform childObje;
+	private Joystick joystick ;
+
+	 public void  Start ()
+{
+	// FindGameObjectsWithTag lists only active objects, so GUIText-tagged objects must start
+	// active to be included.
+	yazilar=GameObject.FindGameObjectsWithTag("GUIText");//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
+	foreach(GameObject a in yazilar){//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor*tagindeki objelerin aktifliðini kapatýyor
+		a.active=false;
+	if(a.audio)
+		a.audio.enabled=true;//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
+	}
+
+	joystick=GetComponent<Joystick>();
+}
+ 	
+ 	 public void FixedUpdate () {
+			Vector3 tempForward= childObje.forward;
+			    // Flattening forward keeps camera pitch from pushing the player vertically. The
+			    // push is 40 times the joystick value.
+			    tempForward.y = 0;
+					rigidbody.AddForce(tempForward*joystick.sonuc.y*40);
+				tempForward= childObje.right;
+					rigidbody.AddForce(tempForward*joystick.sonuc.x*40);
+	}
+}

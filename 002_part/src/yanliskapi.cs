@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class yanliskapi : MonoBehaviour {
+public GameObject yaziyanliskapi;
+public void OnMouseDown() {
+
+CancelInvoke();
+        foreach (GameObject ua in topplayer.yazilar){                
+            ua.active = false;
+        }     
+// A tap while it is shown hides it; Kapat is scheduled only when it turns on.
+yaziyanliskapi.active=!yaziyanliskapi.active;
+
+if (yaziyanliskapi.active) {
+Invoke("Kapat",1);
+}
+}
+
+public void Kapat() {
+ yaziyanliskapi.active=false;
+
+}
+}
