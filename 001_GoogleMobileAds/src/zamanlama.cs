@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 public class zamanlama : MonoBehaviour {
 	public float myTime = 5;

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-public enum HareketModu {TümÖzgürlük, SadeceX, SadeceY};
 
     /// <summary>
     /// On-screen touch joystick. sonuc holds X and Y, each between -1 and 1, and is zero when no
