@@ -5,6 +5,9 @@ using System.Collections;
 public class countdown : MonoBehaviour
 {
 	public bool showText = false;
+	public virtual void Start(){
+		StartCoroutine(StopWatch(5));
+	}
 	/// <summary>
 	/// This runs only when started as a coroutine; showText turns on 5 seconds after it starts.
 	/// </summary>
