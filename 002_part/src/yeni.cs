@@ -39,9 +39,8 @@ girdi = true;
 public void Update () {
 if (girdi) {
     var targetPosition = target.TransformPoint(new Vector3(0,5,-10));
-    // Eases dusakabin toward 5 up and 10 back in target's space, starting from this object's
-    // position, over about smoothTime seconds.
-    dusakabin.transform.position = Vector3.SmoothDamp(transform.position, targetPosition, ref velocity, smoothTime);
+    // Eases dusakabin toward 5 up and 10 back in target's space, over about smoothTime seconds.
+    dusakabin.transform.position = Vector3.SmoothDamp(dusakabin.transform.position, targetPosition, ref velocity, smoothTime);
     tahtakobay2.active=false;
 }
 }
