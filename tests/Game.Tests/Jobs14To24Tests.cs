@@ -323,6 +323,22 @@ public class Jobs14To24Tests
 	}
 
 	[Fact]
+	public void Job20_YeniEasesDusakabinToItsTarget ()
+	{
+		Scene.New ();
+		yeni y = Scene.Add<yeni> ();
+		y.dusakabin = Scene.Obj ();
+		y.tahtakobay2 = y.QuadyolX = y.QuadyolY = y.cubedus = P ();
+		y.target = Scene.Obj ().transform;
+		y.target.position = new Vector3 (20, 0, 0);
+		y.sound = y.sound2 = Scene.Clip ();
+		Scene.Run (0.1f);
+		Scene.Enter (y, Pl ());
+		Scene.Run (3);
+		Assert.True ((new Vector3 (20, 5, -10) - y.dusakabin.transform.position).magnitude < 0.01f);
+	}
+
+	[Fact]
 	public void Job21_CamshakeJittersWithinShakeAmountForShakeSecondsThenStops ()
 	{
 		Scene.New ();
