@@ -13,8 +13,9 @@ static class Scene
 		Time.timeScale = 1;
 		Input.touches = new Touch[0];
 		Engine.keys.Clear ();
-		Application.LoadLevel ("test");
 		foreach (GameObject o in Engine.Objects.ToArray ()) UnityEngine.Object.Destroy (o);
+		Engine.Frame (0);
+		Application.LoadLevel ("test");
 		Engine.Frame (0);
 	}
 
