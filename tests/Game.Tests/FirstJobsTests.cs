@@ -74,8 +74,7 @@ public class FirstJobsTests
 		Scene.Run (1);
 		Assert.Equal (held, z.myTime);
 		Assert.Equal ("RESUME GAME", Scene.Drawn ());
-		Input.mousePosition = new Vector3 (Screen.width / 2, Screen.height / 2, 0);
-		Engine.click = true;
+		Scene.Press (Screen.width / 2, Screen.height / 2);
 		Scene.Run (1);
 		Assert.True (z.myTime < held - 0.5f);
 	}

@@ -36,17 +36,15 @@ public class Jobs02To11Tests
 		});
 	}
 
-	static void Press (float x, float y) { Input.mousePosition = new Vector3 (x, y, 0); Engine.click = true; Engine.Frame (0.1f); }
-
 	[Fact]
 	public void Job3_QuitButtonQuitsOnAClickInsideOnly ()
 	{
 		Scene.New ();
 		Engine.quitAsked = false;
 		Scene.Add<quitapp> ();
-		Press (630, 340);
+		Scene.Press (630, 340);
 		Assert.False (Engine.quitAsked);
-		Press (660, 340);
+		Scene.Press (660, 340);
 		Assert.True (Engine.quitAsked);
 	}
 

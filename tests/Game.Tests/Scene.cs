@@ -58,6 +58,9 @@ static class Scene
 		for (int i = 0; i < Math.Round (seconds / step); i++) Engine.Frame (step);
 	}
 
+	/// <summary>A click at (x, y) on the screen in the next frame.</summary>
+	public static void Press (float x, float y) { Input.mousePosition = new Vector3 (x, y, 0); Engine.click = true; Engine.Frame (0.1f); }
+
 	public static void Click (Component c) { c.gameObject.SendMessage ("OnMouseDown", null); c.gameObject.SendMessage ("OnMouseUp", null); }
 
 	public static void Enter (Component c, GameObject other) { c.gameObject.SendMessage ("OnTriggerEnter", other.collider ?? other.AddComponent<Collider> ()); }
