@@ -105,7 +105,7 @@ namespace UnityEngine
 		public static float time { get { return (float)now; } }
 	}
 
-	public enum SystemLanguage { English, Spanish, Turkish, Unknown }
+	public enum SystemLanguage { Spanish, Turkish, Unknown }
 
 	public static class Application
 	{
@@ -122,7 +122,6 @@ namespace UnityEngine
 				switch (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName) {
 				case "tr": return SystemLanguage.Turkish;
 				case "es": return SystemLanguage.Spanish;
-				case "en": return SystemLanguage.English;
 				default: return SystemLanguage.Unknown;
 				}
 			}
@@ -146,12 +145,12 @@ namespace UnityEngine
 		public static Color ambientLight = new Color (0.2f, 0.2f, 0.2f, 1);
 	}
 
-	public enum ScreenOrientation { Portrait, LandscapeLeft }
+	public enum ScreenOrientation { Portrait }
 
 	public static class Screen
 	{
 		public static int width = 1280, height = 720;
-		public static ScreenOrientation orientation = ScreenOrientation.LandscapeLeft;
+		public static ScreenOrientation orientation;
 		public static int sleepTimeout;
 	}
 

@@ -36,7 +36,7 @@ namespace UnityEngine
 	}
 
 	[System.Flags]
-	public enum RigidbodyConstraints { None = 0, FreezePositionX = 1, FreezePositionZ = 2, FreezeRotation = 4 }
+	public enum RigidbodyConstraints { FreezePositionX = 1, FreezePositionZ = 2, FreezeRotation = 4 }
 
 	/// <summary>A body of mass 1: AddForce changes the velocity by force × fixedDeltaTime unless kinematic.</summary>
 	public class Rigidbody : Component
