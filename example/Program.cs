@@ -15,6 +15,7 @@ static class Program
 		Rigidbody body = player.AddComponent<Rigidbody> ();
 		player.AddComponent<Joystick> ();
 		player.AddComponent<topplayer> ().childObje = camera.transform;
+		camera.transform.parent = player.transform;
 
 		GameObject[] texts = { new GameObject ("kitapText") { tag = "GUIText" }, new GameObject ("otherText") { tag = "GUIText" } };
 		kitap1 book = new GameObject ("kitap").AddComponent<kitap1> ();

@@ -14,6 +14,7 @@ namespace UnityEngine
 		internal static Dictionary<Object, double> destroys = new Dictionary<Object, double> ();
 		internal static int frame;
 		internal static string levelToLoad;
+		static double fixedNow;
 		static HashSet<string> keysBefore = new HashSet<string> ();
 
 		/// <summary>The scene's objects.</summary>
@@ -25,6 +26,8 @@ namespace UnityEngine
 		/// <summary>What GUI drew in the last frame: its rect, text and texture.</summary>
 		public static List<(Rect rect, string text, Texture image)> drawn = new List<(Rect, string, Texture)> ();
 		public static bool quitAsked;
+		/// <summary>How each level's objects are made, by level name (standing in for its scene file); a name not given is an empty level.</summary>
+		public static Dictionary<string, Action> levels = new Dictionary<string, Action> ();
 
 		/// <summary>Runs one frame of the player loop, seconds long.</summary>
 		public static void Frame (float seconds)
@@ -36,7 +39,9 @@ namespace UnityEngine
 				if (!b.awoken) { b.awoken = true; b.Call ("Awake"); }
 			foreach (MonoBehaviour b in Live ())
 				if (b.awoken && !b.started && b.enabled) { b.started = true; b.Call ("Start"); b.Call ("Main"); }
-			Each ("FixedUpdate");
+			Time.deltaTime = Time.fixedDeltaTime;
+			for (; fixedNow + Time.fixedDeltaTime <= Time.now + 1e-6; fixedNow += Time.fixedDeltaTime) Each ("FixedUpdate");
+			Time.deltaTime = seconds * Time.timeScale;
 			Each ("Update");
 			foreach (Routine r in routines.ToArray ())
 				if (Runs (r) && routines.Contains (r) && r.Due) r.Step ();
@@ -52,10 +57,12 @@ namespace UnityEngine
 			foreach (KeyValuePair<Object, double> d in new List<KeyValuePair<Object, double>> (destroys))
 				if (d.Value <= Time.now + 1e-6) Remove (d.Key);
 			if (levelToLoad != null) {
+				Action build;
 				Application.loadedLevelName = levelToLoad;
+				levels.TryGetValue (levelToLoad, out build);
 				levelToLoad = null;
-				foreach (GameObject o in objects.ToArray ())
-					if (!o.kept) Remove (o);
+				foreach (GameObject o in objects.ToArray ()) Remove (o);
+				if (build != null) build ();
 				foreach (MonoBehaviour b in Live ()) b.Call ("OnLevelWasLoaded", 0);
 			}
 		}
@@ -111,7 +118,7 @@ namespace UnityEngine
 	{
 		public static string loadedLevelName { get; internal set; } = "";
 
-		/// <summary>At the end of the frame the level changes: objects not kept are destroyed.</summary>
+		/// <summary>At the end of the frame the level changes: every object goes and the level's own are made.</summary>
 		public static void LoadLevel (string name) { Engine.levelToLoad = name; }
 
 		public static void Quit () { Engine.quitAsked = true; }

@@ -5,15 +5,24 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	/// <summary>Position and rotation; no parenting, so local equals world.</summary>
+	/// <summary>Position and rotation, each the parent's combined with the object's own local ones.</summary>
 	public class Transform : Component
 	{
-		public Vector3 position;
-		public Quaternion rotation = Quaternion.identity;
+		/// <summary>Host side: the scene's hierarchy. Setting it keeps the child's local values.</summary>
+		public Transform parent;
+		public Vector3 localPosition;
+		Quaternion localRotation = Quaternion.identity;
 
-		public Vector3 localPosition { get { return position; } set { position = value; } }
+		public Vector3 position {
+			get { return parent == null ? localPosition : parent.position + parent.rotation * localPosition; }
+			set { localPosition = parent == null ? value : Inverse (parent.rotation) * (value - parent.position); }
+		}
+		public Quaternion rotation {
+			get { return parent == null ? localRotation : parent.rotation * localRotation; }
+			set { localRotation = parent == null ? value : Inverse (parent.rotation) * value; }
+		}
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler (value.x, value.y, value.z); } }
-		public Vector3 localEulerAngles { get { return eulerAngles; } set { eulerAngles = value; } }
+		public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler (value.x, value.y, value.z); } }
 		public Vector3 forward { get { return rotation * new Vector3 (0, 0, 1); } }
 		public Vector3 right { get { return rotation * new Vector3 (1, 0, 0); } }
 
@@ -25,6 +34,8 @@ namespace UnityEngine
 		public void Translate (float x, float y, float z) { position = position + rotation * new Vector3 (x, y, z); }
 
 		public Vector3 TransformPoint (Vector3 point) { return position + rotation * point; }
+
+		static Quaternion Inverse (Quaternion q) { return new Quaternion (-q.x, -q.y, -q.z, q.w); }
 
 		/// <summary>Turns forward toward target, keeping the world's up.</summary>
 		public void LookAt (Transform target)
@@ -146,7 +157,7 @@ namespace UnityEngine
 		public AnimationClip (string name, float length) { this.name = name; this.length = length; }
 	}
 
-	/// <summary>Holds one clip, its default; Play(name) plays it when the name is that clip's.</summary>
+	/// <summary>Holds one clip, its default; Play(name) plays it when the name is that clip's, and lets it play on if it is playing.</summary>
 	public class Animation : Behaviour
 	{
 		public AnimationClip clip;
@@ -156,7 +167,7 @@ namespace UnityEngine
 
 		public void Play (string animation)
 		{
-			if (enabled && clip != null && clip.name == animation) until = Time.now + clip.length;
+			if (enabled && clip != null && clip.name == animation && !isPlaying) until = Time.now + clip.length;
 		}
 	}
 

@@ -84,8 +84,8 @@ public class FirstJobsTests
 	{
 		Scene.New ();
 		int before = InterstitialAd.shows;
-		ReklamInterstitial r = Scene.Add<ReklamInterstitial> ();
-		Object.DontDestroyOnLoad (r.gameObject);
+		Scene.Add<ReklamInterstitial> ();
+		Engine.levels["hotel1"] = Engine.levels["quitgame"] = () => Scene.Add<ReklamInterstitial> ();
 		Scene.Run (0.1f);
 		Assert.Equal (before + 1, InterstitialAd.shows);
 		Application.LoadLevel ("hotel1");

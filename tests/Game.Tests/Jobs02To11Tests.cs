@@ -117,28 +117,36 @@ public class Jobs02To11Tests
 		Assert.False (a.active);
 		Finger (256, 172, TouchPhase.Began);
 		Finger (320, 172, TouchPhase.Moved);
-		Scene.Run (0.5f);
-		Assert.Equal (2, p.rigidbody.velocity.x, 3);
+		Vector3 v = p.rigidbody.velocity;
+		Scene.Run (1);
+		Assert.Equal (40 * p.GetComponent<Joystick> ().sonuc.x, p.rigidbody.velocity.x - v.x, 3);
 		Assert.Equal (0, p.rigidbody.velocity.z, 3);
 	}
 
 	[Fact]
-	public void Job8_RightHalfDragTurnsAndClampsPitchLeftHalfIgnored ()
+	public void Job8_RightHalfDragTurnsAndClampsLeftHalfIgnoredAndThePushFollowsTheTurn ()
 	{
 		Scene.New ();
-		topgameobject g = Scene.Add<topgameobject> ();
-		Transform cam = Scene.Obj ("c", "MainCamera").AddComponent<Camera> ().transform;
+		topplayer p = Scene.Player ();
+		topgameobject g = p.gameObject.AddComponent<topgameobject> ();
+		Transform cam = p.childObje;
 		Scene.Run (0.1f);
 		Finger (1000, 300, TouchPhase.Began);
-		Finger (1040, 300, TouchPhase.Moved, 40, -300);
-		Assert.Equal (20, g.transform.eulerAngles.y, 2);
+		Finger (1180, 300, TouchPhase.Moved, 180, -300);
+		Assert.Equal (90, g.transform.eulerAngles.y, 2);
 		Assert.Equal (50, cam.eulerAngles.x, 2);
-		Finger (1040, 300, TouchPhase.Ended, 0, 400);
-		Assert.Equal (310, cam.eulerAngles.x, 2);
+		Assert.Equal (90, cam.eulerAngles.y, 2);
+		Finger (1180, 300, TouchPhase.Ended, 0, 400);
+		Assert.Equal (310, cam.localEulerAngles.x, 2);
 		Finger (100, 300, TouchPhase.Began);
 		Finger (140, 300, TouchPhase.Moved, 40, 40);
-		Assert.Equal (20, g.transform.eulerAngles.y, 2);
-		Assert.Equal (310, cam.eulerAngles.x, 2);
+		Assert.Equal (90, g.transform.eulerAngles.y, 2);
+		Assert.Equal (310, cam.localEulerAngles.x, 2);
+		Finger (256, 172, TouchPhase.Began);
+		Finger (256, 236, TouchPhase.Moved);
+		Scene.Run (1);
+		Assert.True (p.rigidbody.velocity.x > 1);
+		Assert.Equal (0, p.rigidbody.velocity.z, 3);
 	}
 
 	static count Count (float timer)

@@ -45,10 +45,10 @@ public class Jobs14To24Tests
 		Scene.Click (k);
 		Assert.True (k.animation.isPlaying);
 		Assert.True (k.audio.isPlaying);
-		Scene.Run (0.5f);
+		Scene.Run (0.6f);
 		Scene.Click (k);
 		Assert.Single (k.audio.played);
-		Scene.Run (1.1f);
+		Scene.Run (0.7f);
 		Scene.Click (k);
 		Assert.Equal (2, k.audio.played.Count);
 	}
@@ -295,13 +295,13 @@ public class Jobs14To24Tests
 		Assert.True (v.x >= 0 && v.z >= 0 && v.y == 0 && v.magnitude > 0);
 		Scene.Hit (f, Scene.Obj ());
 		Engine.Frame (0.1f);
-		Assert.Equal (v * 2, f.rigidbody.velocity);
+		Assert.Equal (0, (v * 2 - f.rigidbody.velocity).magnitude, 5);
 		GameObject w = Scene.Obj ("w", "engel");
 		for (int i = 0; i < 20; i++) {
 			Send (f, "OnCollisionEnter", new Collision (w, new Vector3 (-2, 1, 0)));
 			v = f.rigidbody.velocity;
 			Engine.Frame (0.1f);
-			Vector3 d = (f.rigidbody.velocity - v) / 0.2f;
+			Vector3 d = f.rigidbody.velocity - v;
 			Assert.True (d.x < 1e-3f && d.y == 0);
 			Assert.Equal (1, d.magnitude, 3);
 		}

@@ -13,6 +13,7 @@ static class Scene
 		Time.timeScale = 1;
 		Input.touches = new Touch[0];
 		Engine.keys.Clear ();
+		Engine.levels.Clear ();
 		foreach (GameObject o in Engine.Objects.ToArray ()) UnityEngine.Object.Destroy (o);
 		Engine.Frame (0);
 		Application.LoadLevel ("test");
@@ -42,7 +43,7 @@ static class Scene
 		return o;
 	}
 
-	/// <summary>The player: topplayer with Joystick and a body, its camera tagged "MainCamera".</summary>
+	/// <summary>The player: topplayer with Joystick and a body, its child camera tagged "MainCamera".</summary>
 	public static topplayer Player ()
 	{
 		topplayer p = Add<topplayer> ("topplayer1", "player");
@@ -50,6 +51,7 @@ static class Scene
 		GameObject cam = Obj ("Main Camera", "MainCamera");
 		cam.AddComponent<Camera> ();
 		p.childObje = cam.transform;
+		cam.transform.parent = p.transform;
 		return p;
 	}
 
