@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine: the player loop, time, levels, input, GUI and settings, written from
-// what the game's scripts call; not Unity's code. Engine is the host side: it runs a frame and
-// takes the player's input, and shows what GUI drew and whether Quit was asked.
+// what the game's scripts call; not Unity's code. Engine is the host side: it runs a frame, builds
+// each level's objects, takes the player's input, and shows what GUI drew and whether Quit was asked.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
