@@ -4,7 +4,7 @@ using UnityEngine;
 
     /// <summary>
     /// On-screen touch joystick. sonuc holds X and Y, each between -1 and 1, and is zero when no
-    /// finger holds the stick. parmakId is static, so all instances share one finger slot.
+    /// finger holds the stick. Each instance keeps its own finger in parmakId.
     /// </summary>
     public class Joystick : MonoBehaviour {
 		// Joystick'in dış görünümü
@@ -38,7 +38,7 @@ using UnityEngine;
         // Çıkış değeri
         [HideInInspector] public Vector2 sonuc = Vector2.zero;
 		// Başlangıçta kullanılan parmağın ID'si
-		[NonSerialized] public static int parmakId = -1;
+		[NonSerialized] public int parmakId = -1;
 		
         // Joystick'i kullanırken gerekli olan değişkenleri oluşturur
         void Start() {

@@ -11,7 +11,8 @@ public class animasyonlevel : MonoBehaviour {
 	}
 
 	void Update () {
-		// Runs every frame, so hotel1 is requested on the first Update after Start.
+		// hotel1 is requested once the animation and the sound started in Start have ended.
+		if (!animation.isPlaying && !audio.isPlaying)
 		Application.LoadLevel ("hotel1");
 	}
 }

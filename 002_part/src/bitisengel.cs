@@ -17,7 +17,7 @@ public class bitisengel : MonoBehaviour {
 			// Only the player starts the ending: the ambient light turns white, yer's audio stops
 			// and the gas is hidden.
 			CancelInvoke ();
-			sayfa1.active = !sayfa1.active;
+			sayfa1.active = true;
 			
 			yer.GetComponent<AudioSource>().enabled = false;
 			RenderSettings.ambientLight = Color.white;

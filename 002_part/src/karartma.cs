@@ -5,14 +5,15 @@ public class karartma : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		// Saved at Start; any collider leaving restores it, not only the player.
+		// Saved at Start; the player leaving restores it.
 		defColor = RenderSettings.ambientLight;
 	}
 	void OnTriggerEnter(Collider other) {
 		if(other.tag=="player")
 			RenderSettings.ambientLight = Color.black;
 	}
-	void OnTriggerExit() {
-		RenderSettings.ambientLight = defColor;
+	void OnTriggerExit(Collider other) {
+		if(other.tag=="player")
+			RenderSettings.ambientLight = defColor;
 	}
 }

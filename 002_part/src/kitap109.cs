@@ -7,9 +7,11 @@ public class kitap109 : MonoBehaviour {
 	public AudioClip sess;
 	
 	/// <summary>
-	/// Each click starts its own 5-second timer, so an earlier click may hide a later text.
+	/// Each click starts the 5-second timer over; only the last click's timer hides the text.
 	/// </summary>
+	private int tiklama;
 	IEnumerator OnMouseDown () {
+	int bu = ++tiklama;
 	
 	foreach(GameObject ua in topplayer.yazilar)
 			ua.active = false;
@@ -20,6 +22,7 @@ public class kitap109 : MonoBehaviour {
 	
 			yield return new WaitForSeconds (5);
 
+	if (bu == tiklama)
 	yuzbiryazi.active = false;
 	
 	}

@@ -8,7 +8,7 @@ public class teypdis : MonoBehaviour {//level1taturu1101de teyp
 	
    public void OnMouseDown () {
 		// Only jx's collider is switched off; jx itself stays active.
-		jx.collider.active=false;//level1taturu102de
+		jx.collider.enabled=false;//level1taturu102de
 		
 		CancelInvoke();//dupli text bug fix
 		// text1109 stays up for fifty seconds. Another click cancels the pending hide and starts

@@ -21,17 +21,16 @@ public class time2 : MonoBehaviour {//level1taturu112
 	}
 	
 	 public void Update () {
-		// From 30 seconds down, the bib repeats at most once a second.
-		if((time<=30)&&(canCount==true)){
+		// From 30 seconds down to zero, the bib repeats at most once a second.
+		if((time<=30)&&(time>0)&&(canCount==true)){
 			audio.clip=bib;//sound
 			audio.Play();
 			canCount=false;
 			StartCoroutine(saymaBeklet());
 		}
 		StartCoroutine(beklet());
-		// At zero or below, this runs every frame: explosion flips its active state and the bomb
-		// clip restarts.
-		if(time<=0){
+		// At zero the explosion turns on and the bomb clip plays, once.
+		if((time<=0)&&(!explosion.active)){
 			explosion.active=!explosion.active;
 			audio.clip=bomb;
 			audio.Play();

@@ -13,7 +13,7 @@ canFlicker = true;
 public void Update () {
 var yan = true;
 
-// canFlicker stays false until flickerWait ends, so this runs once per second, not every frame.
+// canFlicker stays false until flickerWait ends, so this runs once every two seconds, not every frame.
 if(canFlicker == yan) {
 audio.PlayOneShot(bib);
 
@@ -29,7 +29,7 @@ StartCoroutine(flickerWait());
 }
 
 /// <summary>
-/// After one second it turns the light back on, sets saw red and re-arms the cycle.
+/// After one second it turns the light back on and sets saw red; a second later it re-arms the cycle.
 /// </summary>
 public IEnumerator flickerWait () {
 
@@ -39,8 +39,9 @@ public IEnumerator flickerWait () {
 
 
 
-	canFlicker= true;
 	saw.renderer.material.color = Color.red;
+	yield return new WaitForSeconds (1);
+	canFlicker= true;
 
 		
 

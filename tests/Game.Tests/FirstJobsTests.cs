@@ -45,6 +45,20 @@ public class FirstJobsTests
 	}
 
 	[Fact]
+	public void Job4_AnimasyonlevelLoadsHotel1OnceItsAnimationAndSoundHaveEnded ()
+	{
+		Scene.New ();
+		animasyonlevel a = Scene.Add<animasyonlevel> ();
+		a.animation.clip = new AnimationClip ("patlama3", 2);
+		a.kapiackpyni = Scene.Clip (1);
+		Scene.Run (1.9f);
+		Assert.Equal ("test", Application.loadedLevelName);
+		Assert.Equal (a.kapiackpyni, a.audio.played[0]);
+		Scene.Run (0.3f);
+		Assert.Equal ("hotel1", Application.loadedLevelName);
+	}
+
+	[Fact]
 	public void Job12_TabelayansonShowsItsColourFirstThenItOrBlackEachStep ()
 	{
 		Scene.New ();
@@ -60,6 +74,25 @@ public class FirstJobsTests
 			seen.Add (t.renderer.material.color);
 		}
 		Assert.Equal (new HashSet<Color> { Color.red, Color.black }, seen);
+	}
+
+	[Fact]
+	public void Truefalse2LightGoesOffWithSawWhiteThenOnWithSawRedASecondEach ()
+	{
+		Scene.New ();
+		truefalse2 t = Scene.Add<truefalse2> ();
+		t.gameObject.AddComponent<Light> ();
+		t.saw = Scene.Parts (Scene.Obj ("saw"));
+		t.bib = Scene.Clip ();
+		Scene.Run (0.5f);
+		Assert.False (t.light.enabled);
+		Assert.Equal (Color.white, t.saw.renderer.material.color);
+		Scene.Run (1);
+		Assert.True (t.light.enabled);
+		Assert.Equal (Color.red, t.saw.renderer.material.color);
+		Scene.Run (1);
+		Assert.False (t.light.enabled);
+		Assert.Equal (new[] { t.bib, t.bib }, t.audio.played);
 	}
 
 	[Fact]

@@ -97,12 +97,27 @@ public class Jobs02To11Tests
 		Lift ();
 		j.dinamikKonumlandir = true;
 		Finger (1000, 400, TouchPhase.Began);
-		Assert.Equal (-1, Joystick.parmakId);
+		Assert.Equal (-1, j.parmakId);
 		Lift ();
 		Finger (300, 400, TouchPhase.Began);
 		Finger (332, 400, TouchPhase.Moved);
 		Is (0.25f, 0, j.sonuc);
 		Assert.Equal (268, Engine.drawn[0].rect.x);
+	}
+
+	[Fact]
+	public void Joystick_TwoSticksEachFollowTheirOwnFinger ()
+	{
+		Scene.New ();
+		Joystick l = Scene.Add<Joystick> (), r = Scene.Add<Joystick> ();
+		r.sagaDayali = true;
+		Scene.Run (0.1f);
+		Input.touches = new[] { new Touch { fingerId = 0, position = new Vector2 (256, 172), phase = TouchPhase.Began }, new Touch { fingerId = 1, position = new Vector2 (1024, 172), phase = TouchPhase.Began } };
+		Engine.Frame (0.1f);
+		Input.touches = new[] { new Touch { fingerId = 0, position = new Vector2 (288, 204), phase = TouchPhase.Moved }, new Touch { fingerId = 1, position = new Vector2 (992, 172), phase = TouchPhase.Moved } };
+		Engine.Frame (0.1f);
+		Is (0.25f, 0.25f, l.sonuc);
+		Is (-0.25f, 0, r.sonuc);
 	}
 
 	[Fact]
@@ -245,6 +260,11 @@ public class Jobs02To11Tests
 		Scene.Run (0.1f);
 		Assert.True (t.Quadkan.active && u.explosion.active);
 		Assert.Equal (u.bomb, u.audio.played.Last ());
+		int played = u.audio.played.Count;
+		Scene.Run (2.5f);
+		Assert.True (u.explosion.active);
+		Assert.True (u.audio.isPlaying);
+		Assert.Equal (played, u.audio.played.Count);
 	}
 
 	[Fact]

@@ -353,10 +353,8 @@ public class Jobs14To24Tests
 			Assert.NotEqual (last, p);
 			last = p;
 		}
-		Scene.Run (0.2f);
-		last = s.transform.localPosition;
-		Scene.Run (1);
-		Assert.Equal (last, s.transform.localPosition);
+		Scene.Run (1.2f);
+		Assert.Equal (Vector3.zero, s.transform.localPosition);
 	}
 
 	[Fact]

@@ -178,6 +178,8 @@ public class Jobs25To33Tests
 		Assert.True (b.sayfa1.active);
 		Assert.False (b.quadgas.active);
 		Assert.False (b.yer.audio.enabled);
+		Scene.Run (3);
+		Scene.Enter (b, Scene.Obj ("p", "player"));
 		Scene.Run (7);
 		Assert.False (b.sayfa1.active);
 		Assert.True (b.sayfa2.active);
