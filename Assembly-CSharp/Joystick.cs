@@ -190,19 +190,16 @@ using UnityEngine;
 		
 		// Joystick'i ekrana çiz
         void OnGUI() {
-			float alfa = gorunurluk;
 			// The fade alpha applies only to this texture. Afterwards alpha is set to 1, not to
 			// its previous value.
 			Color eskiRenk = GUI.color;
-			eskiRenk.a = alfa;
+			eskiRenk.a = gorunurluk;
 			GUI.color = eskiRenk;
             
             GUI.DrawTexture(joystickGorunumRect,joystickTexture); 
             
-			int geri=1;
-			
 			eskiRenk = GUI.color;
-			eskiRenk.a = geri;
+			eskiRenk.a = 1;
 			GUI.color = eskiRenk;
         }
     }

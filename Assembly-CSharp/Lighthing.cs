@@ -101,8 +101,7 @@ public class Lighthing : MonoBehaviour {
 	/// chain of coroutines running.
 	/// </summary>
 	void Update () {
-		bool boo = true;
-		if (Again == boo) {
+		if (Again) {
 			StartCoroutine(Dene ());
 			Again = false;
 		}

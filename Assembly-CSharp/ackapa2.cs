@@ -5,10 +5,9 @@ public class ackapa2 : MonoBehaviour {
 	
 	
 	void Update () {
-		bool boo = true;
 		// Roughly one frame in ten flips the renderer, so the flicker rate follows the frame rate.
 		if (Random.value > 0.90f) {
-			if ( tuzak.renderer.enabled == boo)
+			if (tuzak.renderer.enabled)
 				tuzak.renderer.enabled = false;
 			else tuzak.renderer.enabled = true;
 		}

@@ -6,11 +6,10 @@ public class gereksiz : MonoBehaviour {
 	
 	IEnumerator OnMouseDown()
 	{
-		var gorunmesi = true;
 		audio.clip = ses;
 		audio.Play();
 	// Blinks the object off for one second only if it is currently visible.
-	if (gameObject.renderer.enabled == gorunmesi) {
+	if (gameObject.renderer.enabled) {
 		gameObject.renderer.enabled= false;
 			yield return new WaitForSeconds (1);
 			gameObject.renderer.enabled= true;

@@ -5,9 +5,8 @@ public class girdi : MonoBehaviour {
 	public GameObject shtekpi110;
 	
 	void OnCollisionEnter(Collision other){
-	var gorunmesi = true;
 	// Quadkan shows only while shtekpi110 is active and the player collides.
-	if(shtekpi110.active == gorunmesi)
+	if(shtekpi110.active)
 	if(other.transform.tag == "player")
 	Quadkan.active=true;
 	

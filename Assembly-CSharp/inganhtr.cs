@@ -11,8 +11,6 @@ public class inganhtr : MonoBehaviour {
 	
 	IEnumerator OnMouseDown () {
 
-	var gorunmesi = true;
-	
 	foreach(GameObject ua in topplayer.yazilar)
 			ua.active = false;
 	inganhtryazi.active = true;
@@ -21,7 +19,7 @@ public class inganhtr : MonoBehaviour {
 	audio.clip = trainbreake;
 	audio.Play();
 	
-	if(Sparks.active == gorunmesi)
+	if(Sparks.active)
 	{		
 	// Sparks and saw go after 11 and 10 seconds; disabling the collider stops repeat clicks.
 	Destroy(Sparks, 11);

@@ -8,9 +8,8 @@ public class tahta : MonoBehaviour {
 	public GameObject shtekpi105;
 	
 	 public IEnumerator OnMouseDown () {
-		var x=true;
 		// This runs only when jg sits at exactly z -23 and shtekpi105 is active.
-		if((jg.transform.position.z==-23)&&(shtekpi105.active==x)){//level1taturu102de engelini kaldýrdýktan sonra çalýþýr
+		if((jg.transform.position.z==-23)&&(shtekpi105.active)){//level1taturu102de engelini kaldýrdýktan sonra çalýþýr
 			audio.PlayOneShot(ses);
 			rigidbody.isKinematic=false;
 			gardrop.rigidbody.isKinematic=false;

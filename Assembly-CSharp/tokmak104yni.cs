@@ -11,10 +11,9 @@ public class tokmak104yni : MonoBehaviour {//level1taturu103;
 	public GameObject tkmkuyrText;
 	
 	 public IEnumerator OnMouseDown () {
-	var i=true;
 	// The second test runs after this block's three-second wait, so if icinde turns false
 	// meanwhile, the warning also shows.
-	if(cubekobay.GetComponent<girditrigger>().icinde==i){
+	if(cubekobay.GetComponent<girditrigger>().icinde){
 		tokmak2.renderer.enabled=false;
 		tokmak2.collider.enabled=false;
 		tokmak.renderer.enabled=true;
@@ -28,7 +27,7 @@ public class tokmak104yni : MonoBehaviour {//level1taturu103;
 		yield return new WaitForSeconds(3);
 		tokmkacklm.active=false;
 	}
-	if(cubekobay.GetComponent<girditrigger>().icinde!=i){
+	if(!cubekobay.GetComponent<girditrigger>().icinde){
 		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
 		{a.active=false;}
 		tkmkuyrText.active=true;

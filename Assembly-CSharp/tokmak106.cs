@@ -13,9 +13,8 @@ public class tokmak106 : MonoBehaviour {
 
 
 	 public IEnumerator OnMouseDown () {//level1taturu111better
-		var i=true;
 		// girdi is read again after the two-second wait, so both texts can show for one click.
-		if(Sphere.GetComponent<girdi1>().girdi==i){
+		if(Sphere.GetComponent<girdi1>().girdi){
 			// Only the renderer is hidden; the collider stays, so clicks still arrive here.
 			gameObject.renderer.enabled=false;
 			tokmak.renderer.enabled=true;
@@ -27,7 +26,7 @@ public class tokmak106 : MonoBehaviour {
 			yield return new WaitForSeconds(2);
 			tokmaktext.active=false;
 		}
-		if(Sphere.GetComponent<girdi1>().girdi!=i){
+		if(!Sphere.GetComponent<girdi1>().girdi){
 			tokmakuyari.active=true;
 			yield return new WaitForSeconds(2);
 			tokmakuyari.active=false;

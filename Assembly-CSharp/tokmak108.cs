@@ -13,8 +13,7 @@ public class tokmak108 : MonoBehaviour {
 	public GameObject sahteengel2;
 
 	 public IEnumerator OnMouseDown () {
-	var i=true;
-	if(tahtakobay2.GetComponent<girditrigger>().icinde==i){
+	if(tahtakobay2.GetComponent<girditrigger>().icinde){
 		gameObject.renderer.enabled=false;
 		tokmak.renderer.enabled=true;
 		shtekpi108.active=false;//level3 correct
@@ -29,14 +28,14 @@ public class tokmak108 : MonoBehaviour {
 	}
 	// These later checks run only after earlier waits finish. With both girdi and icinde true, the
 	// first and third blocks both run.
-	if(tahtakobay2.GetComponent<girditrigger>().icinde!=i){
-		if(duskobay.GetComponent<yeni>().girdi!=i){	
+	if(!tahtakobay2.GetComponent<girditrigger>().icinde){
+		if(!duskobay.GetComponent<yeni>().girdi){	
 			tkmkuyrText.active=true;
 			yield return new WaitForSeconds(1);
 			tkmkuyrText.active=false;
 		}
 	}
-	if(duskobay.GetComponent<yeni>().girdi==i){
+	if(duskobay.GetComponent<yeni>().girdi){
 		// Drag 2 slows the player while aynarun shows. duskobay is released two seconds later.
 		topplayer1.rigidbody.drag=2;
 		aynarun.active=true;

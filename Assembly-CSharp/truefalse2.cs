@@ -11,10 +11,8 @@ canFlicker = true;
 }
 
 public void Update () {
-var yan = true;
-
 // canFlicker stays false until flickerWait ends, so this runs once every two seconds, not every frame.
-if(canFlicker == yan) {
+if(canFlicker) {
 audio.PlayOneShot(bib);
 
 StartCoroutine(wait());

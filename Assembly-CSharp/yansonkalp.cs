@@ -30,11 +30,10 @@ public void Update() {
 
 
 public IEnumerator OnMouseDown() {
-bool yan = true;
 audio.clip = ses;
 audio.Play();
 // Hides the renderer for one second per tap; a tap while it is hidden only replays ses.
-if(gameObject.renderer.enabled == yan) {
+if(gameObject.renderer.enabled) {
 	gameObject.renderer.enabled = false;  
 				yield return new WaitForSeconds (1);
 				gameObject.renderer.enabled = true; 

@@ -18,13 +18,12 @@ public bool girdi;
 
 
 public IEnumerator OnTriggerEnter(Collider other) {
-var yan = true;
 if (other.tag == "player") {
 girdi = true;
 }
 	// girdi stays true once set, so after the player first enters, any collider entering replays
 	// this.
-	if (girdi == yan) {
+	if (girdi) {
 		QuadyolX.rigidbody.isKinematic=false;
 		QuadyolY.rigidbody.isKinematic=false;
 			audio.PlayOneShot(sound);
