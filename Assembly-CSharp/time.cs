@@ -56,7 +56,7 @@ public class time : MonoBehaviour {
 		Screen.sleepTimeout = -1;
 		//we now refer to TextMesh instead of GUIText
 		if(jy>0)
-		((TextMesh)GetComponent(typeof(TextMesh))).text  = String.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
+		GetComponent<TextMesh>().text  = String.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
 	}
 	
 	public IEnumerator saymaBeklet () {//string zaman deðerini tüm deðerleri aktif ettikten

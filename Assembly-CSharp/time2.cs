@@ -46,7 +46,7 @@ public class time2 : MonoBehaviour {//level1taturu112
 		Screen.sleepTimeout = -1;
 		//we now refer to TextMesh instead of GUIText
 		if(time>0)
-		((TextMesh)GetComponent(typeof(TextMesh))).text  = String.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
+		GetComponent<TextMesh>().text  = String.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
 	}
 	public IEnumerator saymaBeklet () {
 		yield return new WaitForSeconds(1);

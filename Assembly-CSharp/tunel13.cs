@@ -12,8 +12,8 @@ public GameObject yer;
 public IEnumerator OnTriggerEnter (Collider other) {
 if (other.tag == "player") {
 
-(yer.GetComponent("AudioSource") as AudioSource).enabled = true;
-(cam.GetComponent("AudioSource") as AudioSource).enabled = false;
+yer.GetComponent<AudioSource>().enabled = true;
+cam.GetComponent<AudioSource>().enabled = false;
 RenderSettings.ambientLight = defColor;
 // Stores the current scene name under levelAdi.
 PlayerPrefs.SetString("levelAdi", Application.loadedLevelName);

@@ -39,7 +39,7 @@ if (!tvAcik) {
 		
 		// Waits for the length of the source's assigned clip, then disables the source.
 		yield return new WaitForSeconds(audio.clip.length);
-		(gameObject.GetComponent("AudioSource") as AudioSource).enabled = false;
+		gameObject.GetComponent<AudioSource>().enabled = false;
 		}
 }
 

@@ -16,8 +16,8 @@ if(other.tag == "player") {
 		Physics.gravity = new Vector3(x,standart,z);
 		DustStorm.active=true;
 	tesla.active=true;
-	(cam.GetComponent("AudioSource") as AudioSource).enabled = false;
-	(yer.GetComponent("AudioSource") as AudioSource).enabled = true;
+	cam.GetComponent<AudioSource>().enabled = false;
+	yer.GetComponent<AudioSource>().enabled = true;
 
 	
 }
