@@ -30,11 +30,8 @@ public class count : MonoBehaviour {
 		// Below 30 the other texts hide and the warning shows; below 20 it hides again, a
 		// 10-second window.
 		if (timer<30){
-            GameObject[] ua=topplayer.yazilar;
-		int a=0;
-		int y=ua.Length;
-		for( ;a<y;++a)
-			ua[a].active=false;
+			foreach(GameObject yazi in topplayer.yazilar)
+				yazi.active=false;
 			canuyaritext.active=true;
 		}
 		if (timer<20||!button.renderer.enabled)

@@ -18,11 +18,8 @@ public class fener : MonoBehaviour {
 		RenderSettings.ambientLight=Color.white;
 		gunes.active=true;
 		// Hides every shared text in topplayer.yazilar so only fenerText is visible.
-		GameObject[] ua=topplayer.yazilar;
-		int a=0;
-		int y=ua.Length;
-		for( ;a<y;++a)
-			ua[a].active=false;
+		foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active=false;
 		
 		fenerText.active=true;
 		//ONEMLI

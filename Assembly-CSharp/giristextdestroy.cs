@@ -10,8 +10,8 @@ public class giristextdestroy : MonoBehaviour {
 	if(other.tag == "player")
 	{
 	// Hides everything in topplayer.yazilar so giristext shows alone.
-	foreach(GameObject ua in topplayer.yazilar)
-	ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+	yazi.active = false;
 	
 	giristext.active = true;
 	}

@@ -33,8 +33,8 @@ private bool girdi;
 		shtekpi108.active =false;
 		tahtakobay.active = false;
 		sahteengel2.active = false;
-		foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+		foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 		tokmkacklm.active = true;
 		yield return new WaitForSeconds (3);
 		tokmkacklm.active =false;
@@ -43,8 +43,8 @@ private bool girdi;
 		else
 		{
 		// Outside: clear topplayer.yazilar and show tkmkuyrText for one second.
-		foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+		foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 		tkmkuyrText.active = true;
 	yield return new WaitForSeconds (1);
 	tkmkuyrText.active = false;

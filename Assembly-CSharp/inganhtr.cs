@@ -11,8 +11,8 @@ public class inganhtr : MonoBehaviour {
 	
 	IEnumerator OnMouseDown () {
 
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	inganhtryazi.active = true;
 	Sparks.active = true;
 	
@@ -27,8 +27,8 @@ public class inganhtr : MonoBehaviour {
 	Destroy(Quadsaw);
 	gameObject.collider.enabled = false;
 	
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	inganhtryazi.active = false;
 	
 	

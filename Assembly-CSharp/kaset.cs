@@ -19,8 +19,8 @@ public class kaset : MonoBehaviour {
 		hm.renderer.active = false;
 		// Restarts the 7-second hide so a repeat click keeps the text up.
 		CancelInvoke();
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	
 		kasetText.active = true;
 		if(kasetText.active)

@@ -7,8 +7,8 @@ public class kitap1 : MonoBehaviour {
 	
 	void OnMouseDown () {
 	CancelInvoke();
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	
 	kitapText.active = true;
 		sahtekapi.active = false;

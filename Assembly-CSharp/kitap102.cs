@@ -7,8 +7,8 @@ public class kitap102 : MonoBehaviour {
 	void OnMouseDown () {
 	CancelInvoke();
 	// Clears topplayer.yazilar so only this text shows for 5 seconds.
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	
 	yazi102Text.active = true;
 	if(yazi102Text.active)

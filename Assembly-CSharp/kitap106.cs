@@ -7,8 +7,8 @@ public class kitap106 : MonoBehaviour {
 	void OnMouseDown () {
 	// Restarting the timer keeps the text up 6 seconds after the last click.
 	CancelInvoke();
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	
 		Quadktp105.active = true;
 		audio.clip = sess;

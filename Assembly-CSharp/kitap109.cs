@@ -13,8 +13,8 @@ public class kitap109 : MonoBehaviour {
 	IEnumerator OnMouseDown () {
 	int bu = ++tiklama;
 	
-	foreach(GameObject ua in topplayer.yazilar)
-			ua.active = false;
+	foreach(GameObject yazi in topplayer.yazilar)
+			yazi.active = false;
 	
 	yuzbiryazi.active = true;
 		audio.clip = sess;

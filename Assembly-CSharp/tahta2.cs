@@ -10,8 +10,8 @@ public class tahta2 : MonoBehaviour {
 		 Destroy(object2);
 		 Destroy(@object);
 		// topplayer.yazilar must already be filled by topplayer.Start, or this loop throws.
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-			a.active=false;
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+			yazi.active=false;
 		object1.active=true;
 		yield return new WaitForSeconds(4);
 		object1.active=false;

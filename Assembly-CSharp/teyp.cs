@@ -18,8 +18,8 @@ public class teyp : MonoBehaviour {//level1taturu103de
 		level3aciklama.active=false;
 		
 		CancelInvoke();//dupli text bug fix
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-			a.active=false;
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+			yazi.active=false;
 		teypText.active=true;
 		if(teypText.active)
 		Invoke("Kapat",7);

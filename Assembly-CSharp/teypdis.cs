@@ -14,8 +14,8 @@ public class teypdis : MonoBehaviour {//level1taturu1101de teyp
 		// text1109 stays up for fifty seconds. Another click cancels the pending hide and starts
 		// it over.
 		level4engel.active=true;
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-			a.active=false;
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+			yazi.active=false;
 		text1109.active=true;
 		if(text1109.active)
 		Invoke("Kapat",50);

@@ -20,15 +20,15 @@ public class tokmak : MonoBehaviour {
 		tokmakk.renderer.enabled=false;
 		audio.clip=sess;
 		audio.Play();
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tkmkText.active=true;
 		shtekpi105.active=false;
 		yield return new WaitForSeconds(5);
 		tkmkText.active=false;
 	}else{
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tokmkkText.active=true;
 		// These two switch through their GUIText components, not active state, so they remain
 		// after the four-second wait.

@@ -20,16 +20,16 @@ public class tokmak104yni : MonoBehaviour {//level1taturu103;
 		shtekpi108.active=false;//level3 correct
 		sahteengel2.active=false;
 		
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tokmkacklm.active=true;
 		
 		yield return new WaitForSeconds(3);
 		tokmkacklm.active=false;
 	}
 	if(!cubekobay.GetComponent<girditrigger>().icinde){
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tkmkuyrText.active=true;
 		yield return new WaitForSeconds(1);
 		tkmkuyrText.active=false;

@@ -19,8 +19,8 @@ public class tokmak108 : MonoBehaviour {
 		shtekpi108.active=false;//level3 correct
 		sahteengel2.active=false;
 		
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tokmkacklm.active=true;
 		
 		yield return new WaitForSeconds(3);

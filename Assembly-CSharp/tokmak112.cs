@@ -35,15 +35,15 @@ public class tokmak112 : MonoBehaviour {
 		shtekpi108.active=false;
 		sahteengel2.active=false;
 		
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tokmkacklm.active=true;
 		
 		yield return new WaitForSeconds(3);
 		tokmkacklm.active=false;
 	}else{
-		foreach(GameObject a in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
-		{a.active=false;}
+		foreach(GameObject yazi in topplayer.yazilar)//tüm text tagine sahip objeler ici birer defa calisir
+		{yazi.active=false;}
 		tkmkuyrText.active=true;
 		yield return new WaitForSeconds(4);
 		tkmkuyrText.active=false;

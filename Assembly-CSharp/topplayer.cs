@@ -14,10 +14,10 @@ public class topplayer : MonoBehaviour {
 	// FindGameObjectsWithTag lists only active objects, so GUIText-tagged objects must start
 	// active to be included.
 	yazilar=GameObject.FindGameObjectsWithTag("GUIText");//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
-	foreach(GameObject a in yazilar){//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor*tagindeki objelerin aktifliðini kapatýyor
-		a.active=false;
-	if(a.audio)
-		a.audio.enabled=true;//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
+	foreach(GameObject yazi in yazilar){//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor*tagindeki objelerin aktifliðini kapatýyor
+		yazi.active=false;
+	if(yazi.audio)
+		yazi.audio.enabled=true;//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
 	}
 
 	joystick=GetComponent<Joystick>();

@@ -18,8 +18,8 @@ RenderSettings.ambientLight = defColor;
 // Stores the current scene name under levelAdi.
 PlayerPrefs.SetString("levelAdi", Application.loadedLevelName);
         // Hides every text in topplayer.yazilar first, so only tuneltexts shows for three seconds.
-        foreach (GameObject ua in topplayer.yazilar){                
-            ua.active = false;
+        foreach (GameObject yazi in topplayer.yazilar){                
+            yazi.active = false;
         }
 tuneltexts.active = true;
 yield return new WaitForSeconds(3);

@@ -26,8 +26,8 @@ if (!tvAcik) {
 	tvAcik=true;
 	StartCoroutine(TvOynat());
 	healthcan.active = true;
-        foreach (GameObject ua in topplayer.yazilar){                
-            ua.active = false;
+        foreach (GameObject yazi in topplayer.yazilar){                
+            yazi.active = false;
         }      	
 		finaltext.active = true;
 		// Clears only the X and Z freeze bits and keeps any other constraints.

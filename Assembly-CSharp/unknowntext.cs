@@ -6,8 +6,8 @@ public GameObject my;
 public void OnMouseDown() {
 // Cancels a pending Kapat so a quick retap keeps the text shown a full second.
 CancelInvoke();
-        foreach (GameObject ua in topplayer.yazilar){                
-            ua.active = false;
+        foreach (GameObject yazi in topplayer.yazilar){                
+            yazi.active = false;
         }  
 		my.active=true;
 		Invoke("Kapat",1);

@@ -5,8 +5,8 @@ public GameObject yaziyanliskapi;
 public void OnMouseDown() {
 
 CancelInvoke();
-        foreach (GameObject ua in topplayer.yazilar){                
-            ua.active = false;
+        foreach (GameObject yazi in topplayer.yazilar){                
+            yazi.active = false;
         }     
 // A tap while it is shown hides it; Kapat is scheduled only when it turns on.
 yaziyanliskapi.active=!yaziyanliskapi.active;

@@ -6,8 +6,8 @@ public GameObject yazi2;
 public void OnMouseDown() {
 // Cancelling the pending Kapat lets a retap restart the one-second display.
 CancelInvoke();
-        foreach (GameObject ua in topplayer.yazilar){                
-            ua.active = false;
+        foreach (GameObject yazi in topplayer.yazilar){                
+            yazi.active = false;
         }  
 yazi1.active=true;
 yazi2.active=true;
