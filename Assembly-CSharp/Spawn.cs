@@ -13,8 +13,8 @@ public class Spawn : MonoBehaviour
 		// timeLeft starts at zero, so the first spawn happens on the first frame.
 		if (timeLeft <= 0.0) 
 		{
-			GameObject barrel = (GameObject)Instantiate(teddy, transform.position, Quaternion.identity);
-			NavMeshAgent agent = barrel.GetComponent<NavMeshAgent>();
+			GameObject teddyCopy = (GameObject)Instantiate(teddy, transform.position, Quaternion.identity);
+			NavMeshAgent agent = teddyCopy.GetComponent<NavMeshAgent>();
 			// Assumes the teddy prefab carries a NavMeshAgent.
 			agent.destination = destination.position;
 			timeLeft = interval;

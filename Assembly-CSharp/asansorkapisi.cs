@@ -14,11 +14,11 @@ public class asansorkapisi : MonoBehaviour {
 		if (veri.gameObject.tag == "asansorkapisi") {
 		
 		
-			GameObject kapilar = veri.gameObject;
-			kapilar.animation.Play("asansr");
+			GameObject kapi = veri.gameObject;
+			kapi.animation.Play("asansr");
 			
-			kapilar.audio.clip = asansrkapisi;
-				kapilar.audio.Play();
+			kapi.audio.clip = asansrkapisi;
+				kapi.audio.Play();
 		
 			
 

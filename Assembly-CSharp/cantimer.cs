@@ -12,8 +12,8 @@ public class cantimer : MonoBehaviour {
        timer -= Time.deltaTime;
 		if (timer<0)
 			timer=0;
-		int k=(int)(timer%100);
-		gText.text="health       "+k.ToString("D0");
+		int can=(int)(timer%100);
+		gText.text="health       "+can.ToString("D0");
 		if (timer<5)
 			Quadbulanik.active=true;
 		// The exact zero test holds because the clamp above sets timer to exactly 0.

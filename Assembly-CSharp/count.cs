@@ -19,8 +19,8 @@ public class count : MonoBehaviour {
 		if (timer<0)
 			timer=0;
 		// Whole seconds in two digits: 7.9 shows 07.
-		int k=(int)(timer%100);
-		gText.text="health       "+k.ToString("D2");
+		int can=(int)(timer%100);
+		gText.text="health       "+can.ToString("D2");
 		if (timer==0)
 			Quadkantop.active=true;
 		// While the button's renderer is off, timer is pinned to 100, so health reads 99 and never

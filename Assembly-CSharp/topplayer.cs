@@ -24,12 +24,12 @@ public class topplayer : MonoBehaviour {
 }
  	
  	 public void FixedUpdate () {
-			Vector3 tempForward= childObje.forward;
+			Vector3 direction= childObje.forward;
 			    // Flattening forward keeps camera pitch from pushing the player vertically. The
 			    // push is 40 times the joystick value.
-			    tempForward.y = 0;
-					rigidbody.AddForce(tempForward*joystick.sonuc.y*40);
-				tempForward= childObje.right;
-					rigidbody.AddForce(tempForward*joystick.sonuc.x*40);
+			    direction.y = 0;
+					rigidbody.AddForce(direction*joystick.sonuc.y*40);
+				direction= childObje.right;
+					rigidbody.AddForce(direction*joystick.sonuc.x*40);
 	}
 }

@@ -24,7 +24,7 @@ namespace UnityEngine
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler (value.x, value.y, value.z); } }
 		public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler (value.x, value.y, value.z); } }
 		public Vector3 forward { get { return rotation * new Vector3 (0, 0, 1); } }
-		public Vector3 right { get { return rotation * new Vector3 (1, 0, 0); } }
+		public Vector3 right { get { return rotation * Vector3.right; } }
 
 		/// <summary>Degrees about the object's own axes.</summary>
 		public void Rotate (float x, float y, float z) { rotation = rotation * Quaternion.Euler (x, y, z); }
