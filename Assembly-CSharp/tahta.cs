@@ -9,7 +9,7 @@ public class tahta : MonoBehaviour {
 	
 	 public IEnumerator OnMouseDown () {
 		// This runs only when jg sits at exactly z -23 and shtekpi105 is active.
-		if((jg.transform.position.z==-23)&&(shtekpi105.active)){//level1taturu102de engelini kaldýrdýktan sonra çalýþýr
+		if((jg.transform.position.z==-23)&&(shtekpi105.active)){//level1taturu102de engelini kaldırdıktan sonra çalışır
 			audio.PlayOneShot(ses);
 			rigidbody.isKinematic=false;
 			gardrop.rigidbody.isKinematic=false;

@@ -16,7 +16,7 @@ public class tahta108 : MonoBehaviour {
 			// cam2 is shown for five seconds. Then cam1 returns and sahteengel3 is enabled.
 			cam1.active=false;
 			cam2.active=true;
-			gameObject.collider.enabled=false;//triggerýn içine bir defa girince dýþarýda gitmesin diye 
+			gameObject.collider.enabled=false;//triggerın içine bir defa girince dışarıda gitmesin diye 
 			yield return new WaitForSeconds(5);
 			cam1.active=true;
 			cam2.active=false;

@@ -13,7 +13,7 @@ public class testereuyari : MonoBehaviour {
 		Invoke("Kapat",3);
 	}
 	 
-	 public void Kapat(){//mouse tuþa basysýz 3sn yazýyý kapatýr
+	 public void Kapat(){//mouse tuşa basysız 3sn yazıyı kapatır
 		sayfa1.active = false;
 	}
 	

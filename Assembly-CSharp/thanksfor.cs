@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class thanksfor : MonoBehaviour {
-//level1taturu1008de teþekkür mesajý
+//level1taturu1008de teşekkür mesajı
 public AudioClip bib;//sound
 
  public void OnMouseDown () {//level1taturu1008de

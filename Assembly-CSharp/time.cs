@@ -9,7 +9,7 @@ public class time : MonoBehaviour {
 	public int minutes;
 	public int seconds;
 	public int fraction;
-	public GameObject Quadkan;//level13roomda kapý scripti için
+	public GameObject Quadkan;//level13roomda kapı scripti için
 	public bool canCount;
 
 	public time () {
@@ -41,7 +41,7 @@ public class time : MonoBehaviour {
 		// From 60 seconds down, an object tagged bosbomba with truefalse3 must exist, or this line
 		// throws.
 		if(jy<=60)
-			GameObject.FindGameObjectWithTag("bosbomba").GetComponent<truefalse3>().enabled=true;//booldeðerler bomba scriptindeki bombayý kapatýyor
+			GameObject.FindGameObjectWithTag("bosbomba").GetComponent<truefalse3>().enabled=true;//booldeğerler bomba scriptindeki bombayı kapatıyor
 			
 	}
 	public IEnumerator beklet () {
@@ -59,9 +59,9 @@ public class time : MonoBehaviour {
 		GetComponent<TextMesh>().text  = String.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
 	}
 	
-	public IEnumerator saymaBeklet () {//string zaman deðerini tüm deðerleri aktif ettikten
-	//1 saniye sonra tekrar aktif ediyor.Zaman deðerini update fonksiyonunda tekrar
-	//aktif etmek performansý düþürüyordu bu yüzden böyle bir çözüm bulduk
+	public IEnumerator saymaBeklet () {//string zaman değerini tüm değerleri aktif ettikten
+	//1 saniye sonra tekrar aktif ediyor.Zaman değerini update fonksiyonunda tekrar
+	//aktif etmek performansı düşürüyordu bu yüzden böyle bir çözüm bulduk
 		yield return new WaitForSeconds(1);
 		canCount=true;
 	}

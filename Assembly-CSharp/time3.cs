@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class time3 : MonoBehaviour {//suruyenile iþný
+public class time3 : MonoBehaviour {//suruyenile işnı
 	public GameObject Spotlight;
 	public float timer;
 	public bool spotlightStatus;

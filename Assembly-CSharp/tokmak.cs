@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 
 public class tokmak : MonoBehaviour {
-	public GameObject kh;//level1taturu115,kapanmýþ
+	public GameObject kh;//level1taturu115,kapanmış
 	public GameObject tokmakk;
 	public GameObject kapicikText;
 	public GameObject tkmkText;
@@ -12,7 +12,7 @@ public class tokmak : MonoBehaviour {
 	public GameObject kapiText;
 	public AudioClip sess;
 	
-	 public IEnumerator OnMouseDown () {//level1taturu115,kapanmýþ
+	 public IEnumerator OnMouseDown () {//level1taturu115,kapanmış
 	// The branch depends on tahta being at exactly z -23; any other position shows the reminder
 	// texts.
 	if(tahta.transform.position.z==-23){//level2

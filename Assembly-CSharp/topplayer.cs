@@ -5,7 +5,7 @@ public class topplayer : MonoBehaviour {
 	/// <summary>
 	/// This static array is filled once in Start and shared by every script that hides texts.
 	/// </summary>
-	[System.NonSerialized]public static GameObject[] yazilar;//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor	
+	[System.NonSerialized]public static GameObject[] yazilar;//level1taturu1de backToMenu butonuna basıldığında text'leri kapatıyor	
  	public Transform childObje;
 	private Joystick joystick ;
 
@@ -13,11 +13,11 @@ public class topplayer : MonoBehaviour {
 {
 	// FindGameObjectsWithTag lists only active objects, so GUIText-tagged objects must start
 	// active to be included.
-	yazilar=GameObject.FindGameObjectsWithTag("GUIText");//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
-	foreach(GameObject yazi in yazilar){//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor*tagindeki objelerin aktifliðini kapatýyor
+	yazilar=GameObject.FindGameObjectsWithTag("GUIText");//level1taturu1de backToMenu butonuna basıldığında text'leri kapatıyor
+	foreach(GameObject yazi in yazilar){//level1taturu1de backToMenu butonuna basıldığında text'leri kapatıyor*tagindeki objelerin aktifliğini kapatıyor
 		yazi.active=false;
 	if(yazi.audio)
-		yazi.audio.enabled=true;//level1taturu1de backToMenu butonuna basýldýðýnda text'leri kapatýyor
+		yazi.audio.enabled=true;//level1taturu1de backToMenu butonuna basıldığında text'leri kapatıyor
 	}
 
 	joystick=GetComponent<Joystick>();

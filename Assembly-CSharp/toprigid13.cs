@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class toprigid13 : MonoBehaviour {
-	public GameObject topplayer1;//level107 sava sað
+	public GameObject topplayer1;//level107 sava sağ
 	public AudioClip scary;//level17
 	 public void OnCollisionExit(Collision other){
 		if(other.transform.tag=="player"){
