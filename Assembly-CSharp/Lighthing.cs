@@ -12,16 +12,16 @@ public class Lighthing : MonoBehaviour {
 	bool Again;
 	// Use this for initialization
 	void Start () {
-		// The light is turned on here, but Dene switches it off before its first wait.
+		// The light is turned on here, but SimsekTuru switches it off before its first wait.
 		DirectionLight.active = true;
-		StartCoroutine(Dene ());
+		StartCoroutine(SimsekTuru ());
 	}
 	/// <summary>
 	/// One pass gives four flashes. Each dark gap uses the next Aralik value, then the light is lit
 	/// for SimsekAcikalma seconds with the sound. With the defaults a pass lasts 4×12 + 4×0.1 =
 	/// 48.4 seconds.
 	/// </summary>
-	IEnumerator Dene () {
+	IEnumerator SimsekTuru () {
 		DirectionLight.active = false;
 		yield return new WaitForSeconds (Aralik);
 		DirectionLight.active = true;
@@ -43,11 +43,11 @@ public class Lighthing : MonoBehaviour {
 		AudioSource.PlayClipAtPoint(Ses,transform.position);
 		yield return new WaitForSeconds (SimsekAcikalma);
 		DirectionLight.active = false;
-		// Dene hands over to Dene_2, and Dene_2 to Dene_3, so the three passes run one after
-		// another.
-		StartCoroutine (Dene_2 ());
+		// SimsekTuru hands over to SimsekTuru_2, and SimsekTuru_2 to SimsekTuru_3, so the three
+		// passes run one after another.
+		StartCoroutine (SimsekTuru_2 ());
 	}
-	IEnumerator Dene_2 () {
+	IEnumerator SimsekTuru_2 () {
 		DirectionLight.active = false;
 		yield return new WaitForSeconds (Aralik);
 		DirectionLight.active = true;
@@ -69,9 +69,9 @@ public class Lighthing : MonoBehaviour {
 		AudioSource.PlayClipAtPoint(Ses,transform.position);
 		yield return new WaitForSeconds (SimsekAcikalma);
 		DirectionLight.active = false;
-		StartCoroutine (Dene_3 ());
+		StartCoroutine (SimsekTuru_3 ());
 	}
-	IEnumerator Dene_3 () {
+	IEnumerator SimsekTuru_3 () {
 		DirectionLight.active = false;
 		yield return new WaitForSeconds (Aralik);
 		DirectionLight.active = true;
@@ -93,16 +93,16 @@ public class Lighthing : MonoBehaviour {
 		AudioSource.PlayClipAtPoint(Ses,transform.position);
 		yield return new WaitForSeconds (SimsekAcikalma);
 		DirectionLight.active = false;
-		// Setting this flag makes Update restart the cycle from Dene.
+		// Setting this flag makes Update restart the cycle from SimsekTuru.
 		Again = true;
 	}
 	/// <summary>
-	/// Restarts Dene on the frame after Dene_3 ends. Clearing Again straight away keeps only one
-	/// chain of coroutines running.
+	/// Restarts SimsekTuru on the frame after SimsekTuru_3 ends. Clearing Again straight away keeps
+	/// only one chain of coroutines running.
 	/// </summary>
 	void Update () {
 		if (Again) {
-			StartCoroutine(Dene ());
+			StartCoroutine(SimsekTuru ());
 			Again = false;
 		}
 	}
